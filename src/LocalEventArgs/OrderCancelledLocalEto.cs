@@ -1,0 +1,15 @@
+using Melteria.Masterdata.Common;
+using Volo.Abp.EventBus;
+
+namespace Melteria.Ris.LocalEventArgs;
+
+/// <summary>
+/// The event name is the class name, so renaming the class changes the event name.
+/// </summary>
+[EventName(nameof(OrderCancelledLocalEto))]
+public sealed class OrderCancelledLocalEto : IBaseArgsEto
+{
+    public Guid? TenantId { get; set; }
+    public Guid OrderId { get; set; }
+    public CurrentUserEto? CurrentUser { get; set; }
+}
