@@ -1,5 +1,3 @@
-using Volo.Abp.Settings;
-
 namespace Melteria.Ris.Settings;
 
 public static class ManagementSettings
