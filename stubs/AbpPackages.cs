@@ -48,8 +48,6 @@ namespace Volo.Abp.Localization
 
     public class LocalizationResource(Type resourceType, string defaultCultureName)
     {
-        public Type ResourceType { get; } = resourceType;
-
         public string ResourceName { get; } =
             resourceType.GetCustomAttribute<LocalizationResourceNameAttribute>()?.Name ?? resourceType.FullName!;
 
