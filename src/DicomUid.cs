@@ -12,7 +12,7 @@ namespace Melteria.Ris
 
         private const string Root = "1.2.826.0.1.3680043.10.1509";
 
-        private static readonly Random random = new Random();
+        private static readonly Random random = Random.Shared;
 
 
 
@@ -55,7 +55,7 @@ namespace Melteria.Ris
 
         public override bool Equals(object? obj) => obj is DicomUid o && Equals(o);
 
-        public override int GetHashCode() => Value.GetHashCode();
+        public override int GetHashCode() => Value?.GetHashCode() ?? 0;
 
         public static bool operator ==(DicomUid left, DicomUid right) => left.Equals(right);
 

@@ -1,3 +1,5 @@
+using Melteria.Ris.LocalEventArgs;
+
 namespace Melteria.Ris.Tests;
 
 public class DicomUidTests
@@ -12,6 +14,7 @@ public class DicomUidTests
         Assert.StartsWith("1.2.826.0.1.3680043.10.1509.", first.Value);
         Assert.NotEqual(first, second);
         Assert.True(first == DicomUid.Create(first.Value));
+        Assert.Contains(new OrderServiceWorklistAddedLocalEto().StudyUid, new HashSet<DicomUid> { default });
     }
 
     [Fact]

@@ -36,8 +36,9 @@ public class RisDomainSharedModuleTests
         Assert.Equal([typeof(AbpValidationResource)], resource.BaseResourceTypes);
         Assert.Equal(["/Localization/Ris"], resource.VirtualJsonPaths);
 
-        Assert.Equal(typeof(RisResource),
-            Options<AbpExceptionLocalizationOptions>(application).ErrorCodeNamespaceMappings["Ris"]);
+        // An error code is localized from the resource mapped to its first segment.
+        var mappings = Options<AbpExceptionLocalizationOptions>(application).ErrorCodeNamespaceMappings;
+        Assert.All(ErrorCodes(), code => Assert.Equal(typeof(RisResource), mappings[code.Split(':')[0]]));
     }
 
     [Fact]
@@ -53,10 +54,13 @@ public class RisDomainSharedModuleTests
 
         Assert.Equal("en", json.RootElement.GetProperty("culture").GetString());
         var texts = json.RootElement.GetProperty("texts");
-        var codes = typeof(RisErrorCodes).GetFields().Select(field => (string)field.GetRawConstantValue()!).ToList();
+        var codes = ErrorCodes();
         Assert.NotEmpty(codes);
         Assert.All(codes, code => Assert.False(string.IsNullOrWhiteSpace(texts.GetProperty(code).GetString())));
     }
+
+    private static List<string> ErrorCodes() =>
+        typeof(RisErrorCodes).GetFields().Select(field => (string)field.GetRawConstantValue()!).ToList();
 
     private static IAbpApplicationWithInternalServiceProvider StartApplication()
     {
