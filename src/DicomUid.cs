@@ -30,7 +30,7 @@ namespace Melteria.Ris
         /// </summary>
         public static DicomUid Generate() =>
 
-            new($"{Root}.{DateTime.UtcNow:yyyyMMddHHmmss}{DateTime.Now.Ticks % 10000000:D7}{random.Next(1000):D3}");
+            new($"{Root}.{DateTime.UtcNow:yyyyMMddHHmmss}{DateTime.Now.Ticks % TimeSpan.TicksPerSecond:D7}{random.Next(1000):D3}");
 
 
 
